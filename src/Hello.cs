@@ -19,7 +19,7 @@ public class Hello
       Environment.Exit(0);
     }
 
-    var shell = Type.GetTypeFromProgID("WScript.Shell");
+    var shell = Type.GetTypeFromProgID("WScript.Shell") ?? typeof(WshShell);
     dynamic instance = Activator.CreateInstance(shell);
 
     dynamic s = instance.CreateShortcut(Arg0);
